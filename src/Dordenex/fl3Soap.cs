@@ -149,3 +149,61 @@ namespace MyRadar.Dordenex {
         string EndPerformLogin(System.IAsyncResult result);
     }
 }
+namespace MyRadar.Dordenex {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RegistrationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=0)]
+        public string ident;
+        
+        public RegistrationRequest() {
+        }
+    }
+}
+namespace MyRadar.Dordenex {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RegistrationResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=0)]
+        public registry Registry;
+        
+        public RegistrationResponse() {
+        }
+    }
+}
+namespace MyRadar.Dordenex {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FlightInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=0)]
+        public string ident;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=1)]
+        public bool IncludeDetails;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=2)]
+        public bool IncludeDynamicInfo;
+        
+        public FlightInfoRequest() {
+        }
+    }
+}
+namespace MyRadar.Dordenex {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class FlightInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://dordenex.com/ws/", Order=0)]
+        public FIStatic FIStatic;
+        
+        public FlightInfoResponse() {
+        }
+    }
+}
