@@ -356,6 +356,10 @@ namespace MyRadar
             
             if (null == coordinate) {
                 userLocation = null;
+                if (pushpinLayer != null) {
+                    map.Children.Remove(pushpinLayer);
+                    pushpinLayer = null;
+                }
             }
             else {
                 if (userLocation == null) {
@@ -383,7 +387,7 @@ namespace MyRadar
                 locationTimer.Start();
             }
 
-            // The pushpin layer is created once, at the first coordinate. Later fixes move the
+            // The pushpin layer is created at the first coordinate after none. Later fixes move the
             // PingerControl through its Coordinate property.
             if (userLocation != null && pushpinLayer == null) {
                 pushpinLayer = new MapLayer();
@@ -542,7 +546,6 @@ namespace MyRadar
                 layers.Remove(layer.Layer);
                 radarLayerInfo.Clear();
             }
-            radarPanel.Visibility = Visibility.Collapsed;
             visibleFrame = 0;
             UpdateDate();
         }
