@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Device.Location;
 using System.IO;
 using System.Linq;
@@ -147,8 +146,7 @@ namespace MyRadar.Tests
             Assert.Contains("[Location Service]", phone.Output.ToString());
             Assert.True(settings.ShouldGeolocate);
 
-            GeoCoordinateWatcher.ReportFix(new GeoCoordinate(44.98, -93.27));
-            phone.Until(() => phone.Pingers.Length == 1);
+            phone.FixAt(44.98, -93.27);
             Assert.Equal(7, phone.Map.ZoomLevel);
             Assert.Equal(44.98, phone.Map.Center.Latitude);
             var ring = (UIElement)phone.Pingers[0].FindName("ring");
@@ -167,8 +165,7 @@ namespace MyRadar.Tests
             var settings = Phone.FreshSettings();
             settings.ShouldGeolocate = true;
             var phone = new Phone();
-            GeoCoordinateWatcher.ReportFix(new GeoCoordinate(44.98, -93.27));
-            phone.Until(() => phone.Pingers.Length == 1);
+            phone.FixAt(44.98, -93.27);
             var mapPage = phone.Page;
 
             phone.Tap("settings");

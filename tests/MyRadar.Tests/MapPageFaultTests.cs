@@ -25,15 +25,13 @@ namespace MyRadar.Tests
             var settings = Phone.FreshSettings();
             settings.ShouldGeolocate = true;
             var phone = new Phone();
-            GeoCoordinateWatcher.ReportFix(new GeoCoordinate(44.98, -93.27));
-            phone.Until(() => phone.Pingers.Length == 1);
+            phone.FixAt(44.98, -93.27);
 
             settings.ShouldGeolocate = false;
             Assert.Empty(phone.Pingers);
 
             settings.ShouldGeolocate = true;
-            GeoCoordinateWatcher.ReportFix(new GeoCoordinate(45.5, -94));
-            phone.Until(() => phone.Pingers.Length == 1);
+            phone.FixAt(45.5, -94);
             Assert.Equal(45.5, phone.Pingers[0].Coordinate.Latitude);
         }
     }

@@ -94,6 +94,13 @@ namespace MyRadar.Tests
             }
         }
 
+        /// <summary>The location device reports a fix; waits until the map shows the marker.</summary>
+        public void FixAt(double latitude, double longitude)
+        {
+            System.Device.Location.GeoCoordinateWatcher.ReportFix(new System.Device.Location.GeoCoordinate(latitude, longitude));
+            Until(() => Pingers.Length == 1);
+        }
+
         public void Tap(string text)
         {
             var bar = ((Microsoft.Phone.Controls.PhoneApplicationPage)Page).ApplicationBar;
