@@ -1,4 +1,3 @@
-using System.Device.Location;
 using System.Windows;
 using Xunit;
 
