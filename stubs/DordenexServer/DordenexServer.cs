@@ -74,7 +74,7 @@ namespace Dordenex.StandIn
             try {
                 var path = request.Url.AbsolutePath;
                 if (request.HttpMethod == "GET" && path == "/test/wxcurobs.aspx") {
-                    Send(response, 200, "text/plain", File.ReadAllText(Path.Combine(dataDirectory, "observations.txt")));
+                    Send(response, 200, "text/plain", ReadShared("observations.txt"));
                 }
                 else if (request.HttpMethod == "GET" && path == "/ws/fl3.asmx/MotD") {
                     var motd = NewestMotd(long.Parse(request.QueryString["appID"]), long.Parse(request.QueryString["asof"]));
@@ -129,12 +129,20 @@ namespace Dordenex.StandIn
         /// <summary>The newest message for appID dated at or after asof, or null.</summary>
         Motd NewestMotd(long appID, long asof)
         {
-            return File.ReadAllLines(Path.Combine(dataDirectory, "messages.txt"))
-                .Select(line => line.Split('\t'))
+            return ReadShared("messages.txt").Split('\n')
+                .Select(line => line.TrimEnd('\r').Split('\t'))
                 .Where(fields => fields.Length == 4 && long.Parse(fields[0]) == appID && long.Parse(fields[1]) >= asof)
                 .Select(fields => new Motd { Dated = long.Parse(fields[1]), URL = fields[2], Text = fields[3] })
                 .OrderByDescending(motd => motd.Dated)
                 .FirstOrDefault();
+        }
+
+        /// <summary>A data file's text; the file may be rewritten while it is read.</summary>
+        string ReadShared(string name)
+        {
+            using (var reader = new StreamReader(new FileStream(Path.Combine(dataDirectory, name), FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete))) {
+                return reader.ReadToEnd();
+            }
         }
 
         static void Send(HttpListenerResponse response, int status, string contentType, string body)
