@@ -178,6 +178,7 @@ namespace PhoneHost
             if (textBlock != null) text.AppendFormat(" \"{0}\"", textBlock.Text);
             var ellipse = element as Ellipse;
             if (ellipse != null && ellipse.Fill is SolidColorBrush) text.Append(" fill=" + ((SolidColorBrush)ellipse.Fill).Color);
+            if (ellipse != null && ellipse.Fill != null && ellipse.Fill.Opacity < 1) text.AppendFormat(CultureInfo.InvariantCulture, " fill opacity={0:0.00}", ellipse.Fill.Opacity);
             var checkBox = element as CheckBox;
             if (checkBox != null) text.AppendFormat(" \"{0}\" {1}", checkBox.Content, checkBox.IsChecked == true ? "[x]" : "[ ]");
             var map = element as Map;
