@@ -121,7 +121,8 @@ namespace MyRadar.Tests
             Assert.Equal(41.98, MapLayer.GetPosition(chicago).Latitude);
             Assert.Equal("21°", ((TextBlock)chicago.FindName("temperatureText")).Text);
             var fill = (SolidColorBrush)((System.Windows.Shapes.Ellipse)chicago.FindName("coloredEllipse")).Fill;
-            Assert.Equal(new Temperature("", null) { Celsius = -6.1f }.TemperatureColor, fill.Color);
+            var color = new Temperature("", null) { Celsius = -6.1f }.TemperatureColor;
+            Assert.Equal(Color.FromArgb(255, color.R, color.G, color.B), fill.Color);
 
             phone.Tap("temps");
             var button = ((Microsoft.Phone.Controls.PhoneApplicationPage)phone.Page).ApplicationBar.Buttons.Cast<ApplicationBarIconButton>().Single(b => b.Text == "temps");
