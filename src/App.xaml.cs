@@ -50,7 +50,7 @@ namespace MyRadar
             // With idle detection disabled, the app keeps running under the lock screen.
             PhoneApplicationService.Current.ApplicationIdleDetectionMode = IdleDetectionMode.Disabled;
             // The rating check happens only on a fresh launch; reactivation only checks the MotD.
-            CheckForSoliciationAndMotd();
+            CheckForSolicitationAndMotd();
         }
 
         protected void Application_Activated(object sender, ActivatedEventArgs e)
@@ -180,7 +180,7 @@ namespace MyRadar
         {
         }
 
-        private void CheckForSoliciationAndMotd()
+        private void CheckForSolicitationAndMotd()
         {
             var settings = Settings.SharedSettings;
 
@@ -194,17 +194,16 @@ namespace MyRadar
             const long solicitationInterval1 = 10;
             const long solicitationInterval2 = 20;
 
-            // Despite the names, launchCount is the number of solicitations already shown, and
-            // new_launchCount is the launch count read before this launch is added.
-            var launchCount = settings.SolicitationCount;
-            var new_launchCount = settings.LaunchCount;
+            // The launch count is read before this launch is added.
+            var solicitationCount = settings.SolicitationCount;
+            var launchCount = settings.LaunchCount;
             ++settings.LaunchCount;
 
             long intervalToUse;
             // First prompt once more than 10 earlier launches are recorded, second once more than
             // 20. Example: a stored count of 11 with no prior prompt shows the first one. After
             // two prompts there are none.
-            switch (launchCount) {
+            switch (solicitationCount) {
             case 0:
                 intervalToUse = solicitationInterval1;
                 break;
@@ -220,7 +219,7 @@ namespace MyRadar
             }
 
             // A launch that shows the rating prompt skips the MotD check.
-            if (intervalToUse >= new_launchCount) {
+            if (intervalToUse >= launchCount) {
                 // No solicitation for ratings. Check for MotD.
                 CheckForMotd();
                 return;
@@ -229,7 +228,7 @@ namespace MyRadar
             // Show solicitation for ratings
             var wantsLaunch = ShowRatingSolicitation();
             // Counted whether the user accepts or declines, so each stage is shown at most once.
-            settings.SolicitationCount = launchCount + 1;
+            settings.SolicitationCount = solicitationCount + 1;
             if (wantsLaunch) {
                 var marketplaceTask = new MarketplaceReviewTask();
                 marketplaceTask.Show();
