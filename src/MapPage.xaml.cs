@@ -417,8 +417,7 @@ namespace MyRadar
         void AskToUseLocation()
         {
             MessageBoxResult result;
-            string appName = AppName;
-            string question = String.Format("Would you like {0} to use your phone's location to quickly show you weather data for your surrounding area? Your position is never transmitted; it is only used locally on your phone. You can change this later on the settings page.", appName);
+            string question = String.Format("Would you like {0} to use your phone's location to quickly show you weather data for your surrounding area? Your position is never transmitted; it is only used locally on your phone. You can change this later on the settings page.", AppName);
             result = MessageBox.Show(question, "Location Service", MessageBoxButton.OKCancel);
 
             Settings settings = Settings.SharedSettings;
@@ -480,11 +479,11 @@ namespace MyRadar
             layer.Background = new SolidColorBrush(Color.FromArgb(0, 0, 0, 0));
             layer.UpSampleLevelDelta = 0;
             
-            var settings = new NexradLayerInfo(layer);
+            var layerInfo = new NexradLayerInfo(layer);
             // Only the newest frame starts visible; the animation reveals the others.
-            settings.Hidden = (frame > 0);
+            layerInfo.Hidden = (frame > 0);
             
-            radarLayerInfo.Add(settings);
+            radarLayerInfo.Add(layerInfo);
             map.Children.Add(layer);
         }
         
