@@ -60,7 +60,7 @@ namespace MyRadar
                 
                 // Start new request
                 try {
-                    request = (HttpWebRequest) WebRequest.CreateHttp("http://dordenex.com/test/wxcurobs.aspx");
+                    request = WebRequest.CreateHttp("http://dordenex.com/test/wxcurobs.aspx");
                     request.BeginGetResponse(DidGetResponse, request);
                 } catch {
                     // If the request cannot even be started, the caller still gets a null result.
@@ -81,7 +81,7 @@ namespace MyRadar
                 using (var response = req.EndGetResponse(result) as HttpWebResponse) {
                     // A status other than 200 is treated like any other failure and reported as
                     // null.
-                    if (null == response || 200 != (int) response.StatusCode) {
+                    if (null == response || HttpStatusCode.OK != response.StatusCode) {
                         throw new Exception();
                     }
 
