@@ -43,7 +43,7 @@ namespace MyRadar
 			var color = temperature.TemperatureColor;
 			var brush = new SolidColorBrush(Color.FromArgb(255, color.R, color.G, color.B));
 			// Opacity is taken from the colour's alpha, e.g. A = 128 gives about 0.5.
-			brush.Opacity = (double)color.A / (double)255;
+			brush.Opacity = color.A / 255.0;
 			coloredEllipse.Fill = brush;
 			
 			temperatureText.Foreground = new SolidColorBrush(temperature.TextColor);
