@@ -28,8 +28,7 @@ namespace MyRadar
             int randomHostnameIndex =  prng.Next(hostnames.Length);
             // The tick count makes every URL unique so a cached tile is not reused. Note the
             // format takes zoom ({4}) before x and y.
-            Uri retval = new Uri(String.Format(kFormatString, hostnames[randomHostnameIndex], ageString, x, y, zoomLevel, System.DateTime.Now.Ticks.ToString()));
-            return retval;
+            return new Uri(String.Format(kFormatString, hostnames[randomHostnameIndex], ageString, x, y, zoomLevel, System.DateTime.Now.Ticks.ToString()));
         }
 
         private string[] hostnames;
