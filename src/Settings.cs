@@ -14,7 +14,7 @@ namespace MyRadar
 		const string kGeolocationKey = "geolocate";
 		const string kMotdTimestampKey = "lastMotd";
 		const string kLaunchCountKey = "launchCount";
-		const string kSolicitationCount = "solicitationCount";
+		const string kSolicitationCountKey = "solicitationCount";
 		const string kModeKey = "mapMode";
 		const string kZoomKey = "mapZoom";
 		const string kCenterKey = "mapCenter";
@@ -65,9 +65,9 @@ namespace MyRadar
 		}
 		
 		public long SolicitationCount {
-			get { return GetValue(defaultValue: 0L, key: kSolicitationCount); }
+			get { return GetValue(defaultValue: 0L, key: kSolicitationCountKey); }
 			set {
-				SetValue(value, kSolicitationCount);
+				SetValue(value, kSolicitationCountKey);
 				RaisePropertyChanged("SolicitationCount");
 			}
 		}
