@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MyRadar.Tests
 {
-    /// <summary>The rules the app's jobs rest on.</summary>
+    /// <summary>The rules the app's features rest on.</summary>
     public class RuleTests
     {
         [Fact]

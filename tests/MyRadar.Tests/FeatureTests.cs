@@ -15,7 +15,7 @@ using Xunit;
 namespace MyRadar.Tests
 {
     /// <summary>One test for each thing the app does, through App and its pages as the phone runs them.</summary>
-    public class JobTests
+    public class FeatureTests
     {
         const string Motd = "15\t1700000000\thttp://dordenex.com/news/a\tNew radar colours.\n";
 
